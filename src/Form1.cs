@@ -84,14 +84,13 @@ namespace selroNix
         }
 
         /// <summary>
-        /// The result of the dialog is not checked, so closing it without choosing still overwrites
-        /// SavePath with whatever SelectedPath holds.
+        /// SavePath changes only when the dialog is answered with OK; a cancelled dialog keeps it.
         /// </summary>
         private void chooseSavePath_Click(object sender, EventArgs e)
         {
             FolderBrowserDialog fbd = new FolderBrowserDialog();
 
-            fbd.ShowDialog();
+            if (fbd.ShowDialog() != DialogResult.OK) { return; }
 
             string SavingDir = fbd.SelectedPath;
 
