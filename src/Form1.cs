@@ -88,13 +88,14 @@ namespace selroNix
         /// </summary>
         private void chooseSavePath_Click(object sender, EventArgs e)
         {
-            FolderBrowserDialog fbd = new FolderBrowserDialog();
+            using (FolderBrowserDialog fbd = new FolderBrowserDialog())
+            {
+                if (fbd.ShowDialog() != DialogResult.OK) { return; }
 
-            if (fbd.ShowDialog() != DialogResult.OK) { return; }
+                string SavingDir = fbd.SelectedPath;
 
-            string SavingDir = fbd.SelectedPath;
-
-            SavePath.Text = SavingDir; 
+                SavePath.Text = SavingDir; 
+            }
         }
 
         /// <summary>
@@ -199,7 +200,8 @@ namespace selroNix
 
                     // PhysicsDebugDraw starts out checked in the designer but disabled. Testing
                     // Enabled as well keeps the debug-draw line out of scenes built without
-                    // physics, where the box is still ticked but greyed out.
+                    // physics, where the box is still ticked but greyed out. Custom gravity is
+                    // tested the same way.
                     if (PhysicsDebugDraw.Checked == true && PhysicsDebugDraw.Enabled == true)
                     {
                         CCSceneClassCPP_ContentMaker.AppendLine("   // Physics Debug (Should be disabled when you release your game)");
@@ -209,7 +211,7 @@ namespace selroNix
 
                     CCSceneClassCPP_ContentMaker.AppendLine();
 
-                    if (customgravity.Checked == true)
+                    if (customgravity.Checked == true && customgravity.Enabled == true)
                     {
                         CCSceneClassCPP_ContentMaker.AppendLine("    // Set Gravity");
                         CCSceneClassCPP_ContentMaker.AppendLine();
@@ -308,11 +310,9 @@ namespace selroNix
                     CCSceneClassCPP_ContentMaker.AppendLine("}");
 
 
-                    // The second argument true opens the file in append mode, so if a file with
-                    // this name already exists in the folder the new text is added after its
-                    // contents rather than replacing them. The same holds for every writer in this
-                    // method.
-                    StreamWriter HDLsw = new StreamWriter(SavePath.Text + "\\" + ClassName.Text + ".h", true);
+                    // The second argument false replaces a file with this name that already exists
+                    // in the folder. The same holds for every writer in this method.
+                    StreamWriter HDLsw = new StreamWriter(SavePath.Text + "\\" + ClassName.Text + ".h", false);
 
                     try
                     {
@@ -323,7 +323,7 @@ namespace selroNix
                         if (HDLsw != null) { HDLsw.Dispose(); }
                     }
 
-                    StreamWriter CPPsw = new StreamWriter(SavePath.Text + "\\" + ClassName.Text + ".cpp", true); 
+                    StreamWriter CPPsw = new StreamWriter(SavePath.Text + "\\" + ClassName.Text + ".cpp", false); 
 
                     try
                     {
@@ -385,7 +385,7 @@ namespace selroNix
 
                     // The using block already disposes the writer, and the finally block disposes
                     // it too. StreamWriter allows Dispose to be called more than once.
-                    using (StreamWriter HDLsw = new StreamWriter(SavePath.Text + "\\" + Classname + ".h", true))
+                    using (StreamWriter HDLsw = new StreamWriter(SavePath.Text + "\\" + Classname + ".h", false))
                     {
                         try
                         {
@@ -397,7 +397,7 @@ namespace selroNix
                         }
                     }
 
-                    using (StreamWriter CPPsw = new StreamWriter(SavePath.Text + "\\" + Classname + ".cpp", true))
+                    using (StreamWriter CPPsw = new StreamWriter(SavePath.Text + "\\" + Classname + ".cpp", false))
                     {
                         try
                         {

@@ -73,6 +73,7 @@ namespace selroNix.Tests
             Assert.DoesNotContain("sceneWorld", files[0]);
             Assert.Contains("Scene::create();", files[1]);
             Assert.DoesNotContain("setDebugDrawMask", files[1]);
+            Assert.Equal(files, Create("Player"));
         }
 
         [Fact]
@@ -101,8 +102,10 @@ namespace selroNix.Tests
 
             Get<CheckBox>("customgravity").Checked = false;
             Assert.False(Get<TextBox>("xGravity").Visible || Get<TextBox>("yGravity").Visible);
+            Get<CheckBox>("customgravity").Checked = true;
             Get<CheckBox>("SetupWithPhysics").Checked = false;
             Assert.All(options, o => Assert.False(Get<CheckBox>(o).Enabled));
+            Assert.DoesNotContain("getPhysicsWorld", Create("Flat")[1]);
         }
 
         [Fact]
@@ -117,6 +120,7 @@ namespace selroNix.Tests
             Assert.Contains("class Enemy" + Environment.NewLine + "{", files[0]);
             Assert.DoesNotContain("Layer", files[0]);
             Assert.Contains("Enemy::Enemy()", files[1]);
+            Assert.Equal(files, Create("Enemy"));
 
             Get<RadioButton>("SceneClassSelected").Checked = true;
             Assert.Equal("Create Scene Class", Get<Button>("StartCreateClass").Text);
