@@ -12,10 +12,8 @@ namespace selroNix
         {
             InitializeComponent();
 
-          // The save folder defaults to the user's desktop until another folder is chosen.
-          string  WindowsVistaANDWindows8OrHigherDESKTOP = System.Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
-
-            SavePath.Text = WindowsVistaANDWindows8OrHigherDESKTOP; 
+            // The save folder defaults to the user's desktop until another folder is chosen.
+            SavePath.Text = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
         }
 
         /// <summary>
@@ -92,9 +90,7 @@ namespace selroNix
             {
                 if (fbd.ShowDialog() != DialogResult.OK) { return; }
 
-                string SavingDir = fbd.SelectedPath;
-
-                SavePath.Text = SavingDir; 
+                SavePath.Text = fbd.SelectedPath;
             }
         }
 
