@@ -308,27 +308,14 @@ namespace selroNix
 
                     // The second argument false replaces a file with this name that already exists
                     // in the folder. The same holds for every writer in this method.
-                    StreamWriter HDLsw = new StreamWriter(SavePath.Text + "\\" + ClassName.Text + ".h", false);
-
-                    try
+                    using (StreamWriter HDLsw = new StreamWriter(SavePath.Text + "\\" + ClassName.Text + ".h", false))
                     {
-                       HDLsw.Write(CCSceneClassHDL_ContentMaker.ToString());
-                    }
-                    finally
-                    {
-                        if (HDLsw != null) { HDLsw.Dispose(); }
+                        HDLsw.Write(CCSceneClassHDL_ContentMaker.ToString());
                     }
 
-                    StreamWriter CPPsw = new StreamWriter(SavePath.Text + "\\" + ClassName.Text + ".cpp", false); 
-
-                    try
+                    using (StreamWriter CPPsw = new StreamWriter(SavePath.Text + "\\" + ClassName.Text + ".cpp", false))
                     {
-                        CPPsw.WriteLine(CCSceneClassCPP_ContentMaker.ToString()); 
-
-                    }
-                    finally
-                    {
-                        if (CPPsw != null) { CPPsw.Dispose(); }
+                        CPPsw.WriteLine(CCSceneClassCPP_ContentMaker.ToString());
                     }
 
 
@@ -379,30 +366,14 @@ namespace selroNix
                     CCNodeClassCPP_ContentMaker.AppendLine();
                     CCNodeClassCPP_ContentMaker.AppendLine("}");
 
-                    // The using block already disposes the writer, and the finally block disposes
-                    // it too. StreamWriter allows Dispose to be called more than once.
                     using (StreamWriter HDLsw = new StreamWriter(SavePath.Text + "\\" + Classname + ".h", false))
                     {
-                        try
-                        {
-                            HDLsw.WriteLine(CCNodeClassHDL_ContentMaker.ToString());
-                        }
-                        finally
-                        {
-                            if (HDLsw != null) { HDLsw.Dispose(); }
-                        }
+                        HDLsw.WriteLine(CCNodeClassHDL_ContentMaker.ToString());
                     }
 
                     using (StreamWriter CPPsw = new StreamWriter(SavePath.Text + "\\" + Classname + ".cpp", false))
                     {
-                        try
-                        {
-                            CPPsw.WriteLine(CCNodeClassCPP_ContentMaker.ToString());
-                        }
-                        finally
-                        {
-                            if (CPPsw != null) { CPPsw.Dispose(); }
-                        }
+                        CPPsw.WriteLine(CCNodeClassCPP_ContentMaker.ToString());
                     }
 
                     MessageBox.Show("Node Class Created!..");
